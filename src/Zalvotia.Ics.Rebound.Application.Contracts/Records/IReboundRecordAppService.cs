@@ -1,0 +1,15 @@
+using Zalvotia.Ics.Rebound.Records.Dtos;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Application.Services;
+
+namespace Zalvotia.Ics.Rebound.Records
+{
+    public interface IReboundRecordAppService : IReadOnlyAppService<ReboundRecordDto, Guid, PagedAndSortedResultRequestDto>
+    {
+        Task<List<ReboundRecordReportDto>> GetReportListAsync();
+        Task<ReboundRecordDto> CreateAsync(CreateUpdateReboundRecordDto input);
+    }
+}
