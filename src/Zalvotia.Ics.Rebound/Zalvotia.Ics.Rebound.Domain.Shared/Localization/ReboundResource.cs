@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Rebound.Localization
+{
+    public class ReboundResource
+    {
+    }
+}

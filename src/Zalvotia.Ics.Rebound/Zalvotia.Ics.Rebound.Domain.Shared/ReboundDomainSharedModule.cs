@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Rebound
+{
+    public class ReboundDomainSharedModule : AbpModule
+    {
+    }
+}
