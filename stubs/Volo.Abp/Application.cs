@@ -1,4 +1,4 @@
-// Stands in for the ABP framework (Volo.Abp): DTOs and application service contracts.
+// Stands in for the ABP framework (Volo.Abp).
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
@@ -18,7 +18,7 @@ namespace Volo.Abp.Application.Dtos
     {
         public int SkipCount { get; set; }
 
-        public int MaxResultCount { get; set; } = 10;
+        public int MaxResultCount { get; set; }
 
         public string Sorting { get; set; }
     }
@@ -33,11 +33,7 @@ namespace Volo.Abp.Application.Dtos
 
 namespace Volo.Abp.Application.Services
 {
-    public interface IApplicationService
-    {
-    }
-
-    public interface IReadOnlyAppService<TEntityDto, TKey, TGetListInput> : IApplicationService
+    public interface IReadOnlyAppService<TEntityDto, TKey, TGetListInput>
     {
         Task<TEntityDto> GetAsync(TKey id);
 

@@ -1,53 +1,54 @@
-// Stands in for the ABP framework (Volo.Abp): its module system.
+// Stands in for the ABP framework (Volo.Abp).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Modularity
 {
     public class AbpModule
     {
-        public virtual void ConfigureServices(ServiceConfigurationContext context)
+        public virtual void ConfigureServices(IServiceCollection services)
         {
         }
     }
 
-    public class ServiceConfigurationContext
+    public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
     {
-        public IServiceCollection Services { get; set; }
+        public Type[] DependedTypes { get; } = dependedTypes;
     }
 
-    public class DependsOnAttribute : Attribute
+    public static class AbpServiceCollectionExtensions
     {
-        public DependsOnAttribute(params Type[] dependedTypes)
-        {
-            DependedTypes = dependedTypes;
-        }
-
-        public Type[] DependedTypes { get; }
-    }
-
-    public static class AbpApplicationServiceCollectionExtensions
-    {
-        public static IServiceCollection AddApplication<TStartupModule>(this IServiceCollection services)
+        public static void AddApplication<TStartupModule>(this IServiceCollection services)
             where TStartupModule : AbpModule
         {
-            ConfigureModule(typeof(TStartupModule), new HashSet<Type>(), new ServiceConfigurationContext { Services = services });
-            return services;
-        }
-
-        private static void ConfigureModule(Type moduleType, HashSet<Type> configured, ServiceConfigurationContext context)
-        {
-            if (configured.Add(moduleType))
+            var configured = new HashSet<Type>();
+            void ConfigureModule(Type moduleType)
             {
-                foreach (var dependsOn in moduleType.GetCustomAttributes<DependsOnAttribute>())
+                if (configured.Add(moduleType))
                 {
-                    Array.ForEach(dependsOn.DependedTypes, dependedType => ConfigureModule(dependedType, configured, context));
+                    Array.ForEach(moduleType.GetCustomAttribute<DependsOnAttribute>()?.DependedTypes ?? Type.EmptyTypes, ConfigureModule);
+                    ((AbpModule)Activator.CreateInstance(moduleType)).ConfigureServices(services);
                 }
-
-                ((AbpModule)Activator.CreateInstance(moduleType)).ConfigureServices(context);
             }
+
+            ConfigureModule(typeof(TStartupModule));
         }
+    }
+}
+
+namespace Volo.Abp.Application
+{
+    public class AbpDddApplicationContractsModule : AbpModule
+    {
+    }
+}
+
+namespace Volo.Abp.Authorization
+{
+    public class AbpAuthorizationModule : AbpModule
+    {
     }
 }

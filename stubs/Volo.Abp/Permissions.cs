@@ -1,7 +1,34 @@
-// Stands in for the ABP framework (Volo.Abp): permission definitions, kept as groups with their permission trees.
+// Stands in for the ABP framework (Volo.Abp).
+using System;
 using System.Collections.Generic;
 using Volo.Abp.Localization;
 using Volo.Abp.MultiTenancy;
+
+namespace Volo.Abp.Localization
+{
+    public class LocalizableString
+    {
+        public Type ResourceType { get; set; }
+
+        public string Name { get; set; }
+
+        public static LocalizableString Create<TResource>(string name)
+        {
+            return new LocalizableString { ResourceType = typeof(TResource), Name = name };
+        }
+    }
+}
+
+namespace Volo.Abp.MultiTenancy
+{
+    [Flags]
+    public enum MultiTenancySides
+    {
+        Tenant = 1,
+        Host = 2,
+        Both = Tenant | Host
+    }
+}
 
 namespace Volo.Abp.Authorization.Permissions
 {
@@ -17,39 +44,35 @@ namespace Volo.Abp.Authorization.Permissions
 
     public class PermissionDefinitionContext : IPermissionDefinitionContext
     {
-        public Dictionary<string, PermissionGroupDefinition> Groups { get; } = new Dictionary<string, PermissionGroupDefinition>();
+        public List<PermissionGroupDefinition> Groups { get; } = [];
 
         public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName, MultiTenancySides multiTenancySide)
         {
-            var group = new PermissionGroupDefinition { Name = name, DisplayName = displayName };
-            Groups.Add(name, group);
-            return group;
+            Groups.Add(new PermissionGroupDefinition { Name = name, DisplayName = displayName });
+            return Groups[^1];
         }
     }
 
-    public class PermissionGroupDefinition
+    public class PermissionDefinition
     {
         public string Name { get; set; }
 
         public LocalizableString DisplayName { get; set; }
 
-        public List<PermissionDefinition> Permissions { get; } = new List<PermissionDefinition>();
-
-        public PermissionDefinition AddPermission(string name, LocalizableString displayName, MultiTenancySides multiTenancySide)
-        {
-            var permission = new PermissionDefinition { Name = name, DisplayName = displayName };
-            Permissions.Add(permission);
-            return permission;
-        }
-    }
-
-    public class PermissionDefinition : PermissionGroupDefinition
-    {
-        public List<PermissionDefinition> Children => Permissions;
+        public List<PermissionDefinition> Children { get; } = [];
 
         public PermissionDefinition AddChild(string name, LocalizableString displayName, MultiTenancySides multiTenancySide)
         {
-            return AddPermission(name, displayName, multiTenancySide);
+            Children.Add(new PermissionDefinition { Name = name, DisplayName = displayName });
+            return Children[^1];
+        }
+    }
+
+    public class PermissionGroupDefinition : PermissionDefinition
+    {
+        public PermissionDefinition AddPermission(string name, LocalizableString displayName, MultiTenancySides multiTenancySide)
+        {
+            return AddChild(name, displayName, multiTenancySide);
         }
     }
 }

@@ -1,7 +1,6 @@
-// Stands in for the ABP framework (Volo.Abp): reflection helpers.
+// Stands in for the ABP framework (Volo.Abp).
 using System;
 using System.Linq;
-using System.Reflection;
 
 namespace Volo.Abp.Reflection
 {
@@ -9,9 +8,9 @@ namespace Volo.Abp.Reflection
     {
         public static string[] GetPublicConstantsRecursively(Type type)
         {
-            return type.GetFields(BindingFlags.Public | BindingFlags.Static)
-                .Where(field => field.IsLiteral && field.FieldType == typeof(string))
-                .Select(field => (string)field.GetRawConstantValue())
+            return type.GetFields()
+                .Where(field => field.IsLiteral)
+                .Select(field => field.GetValue(null).ToString())
                 .Concat(type.GetNestedTypes().SelectMany(GetPublicConstantsRecursively))
                 .ToArray();
         }

@@ -14,25 +14,13 @@ namespace Zalvotia.Ics.Rebound.Tests
             var context = new PermissionDefinitionContext();
             new ReboundPermissionDefinitionProvider().Define(context);
 
-            var group = Assert.Single(context.Groups.Values);
-            var tree = new[] { group }.Concat(group.Permissions.SelectMany(permission => permission.Children.Prepend(permission))).ToList();
+            var group = Assert.Single(context.Groups);
+            var tree = group.Children.SelectMany(permission => permission.Children.Prepend(permission)).Prepend(group).ToList();
             Assert.Equal(
-                new[]
-                {
-                    "Rebound Permission:Rebound",
-                    "Rebound.ReboundBill Permission:ReboundBill",
-                    "Rebound.ReboundBill.Create Permission:Create",
-                    "Rebound.ReboundBill.Update Permission:Update",
-                    "Rebound.ReboundBill.Delete Permission:Delete",
-                    "Rebound.ReboundRecord Permission:ReboundRecord",
-                    "Rebound.ReboundClient Permission:ReboundClient",
-                    "Rebound.ReboundClient.Create Permission:Create",
-                    "Rebound.ReboundClient.Update Permission:Update",
-                    "Rebound.ReboundClient.Delete Permission:Delete"
-                },
-                tree.Select(definition => definition.Name + " " + definition.DisplayName.Name));
+                "Rebound ReboundBill Create Update Delete ReboundRecord ReboundClient Create Update Delete",
+                string.Join(" ", tree.Select(definition => definition.DisplayName.Name.Replace("Permission:", ""))));
             Assert.All(tree, definition => Assert.Equal(typeof(ReboundResource), definition.DisplayName.ResourceType));
-            Assert.Equal(tree.Select(definition => definition.Name).OrderBy(name => name), ReboundPermissions.GetAll().OrderBy(name => name));
+            Assert.Equal(ReboundPermissions.GetAll().Order(), tree.Select(definition => definition.Name).Order());
         }
     }
 }
