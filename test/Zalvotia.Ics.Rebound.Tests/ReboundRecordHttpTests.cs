@@ -18,7 +18,7 @@ namespace Zalvotia.Ics.Rebound.Tests
         private readonly string _databasePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 
         [Fact]
-        public async Task Creates_A_Record_And_Reads_It_Back_With_Its_Details_And_Images_By_Index()
+        public async Task Creates_A_Record_And_Reads_It_With_Its_Details_And_Images_By_Index_But_No_Unknown_Id()
         {
             var children = new[] { new { Index = 2, Values = "b", Url = "b" }, new { Index = 1, Values = "a", Url = "a" } };
             var id = await PostAsync(new { AreaCount = 5, Details = children, Images = children });
@@ -26,7 +26,9 @@ namespace Zalvotia.Ics.Rebound.Tests
             Assert.Equal(5, (await GetAsync<ReboundRecordDto>($"rebound-record/{id}")).AreaCount);
             var details = await GetAsync<List<ReboundRecordDetailDto>>($"rebound-record-detail/all-list?recordId={id}");
             var images = await GetAsync<List<ReboundRecordImageDto>>($"rebound-record-image/all-list?recordId={id}");
-            Assert.Equal($"{id}a {id}b {id}a {id}b", string.Join(" ", details.Select(detail => $"{detail.RecordId}{detail.Values}").Concat(images.Select(image => $"{image.RecordId}{image.Url}"))));
+            Assert.Equal($"{id}a {id}b", string.Join(" ", details.Select(detail => detail.RecordId + detail.Values)));
+            Assert.Equal($"{id}a {id}b", string.Join(" ", images.Select(image => image.RecordId + image.Url)));
+            Assert.Equal(HttpStatusCode.NotFound, (await CreateClient().GetAsync($"/api/app/rebound-record/{Guid.NewGuid()}")).StatusCode);
         }
 
         [Fact]
@@ -48,21 +50,21 @@ namespace Zalvotia.Ics.Rebound.Tests
             Assert.Equal("12/01 00:00 2, 12/02 00:00 1", string.Join(", ", report.Select(day => $"{day.Day:MM/dd HH:mm} {day.Count}")));
         }
 
-        [Fact]
-        public async Task Answers_404_For_An_Unknown_Id()
-        {
-            Assert.Equal(HttpStatusCode.NotFound, (await CreateClient().GetAsync($"/api/app/rebound-record/{Guid.NewGuid()}")).StatusCode);
-        }
-
         protected override void ConfigureWebHost(IWebHostBuilder builder)
         {
             builder.UseSetting("ConnectionStrings:Default", $"Data Source={_databasePath};Pooling=False");
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            File.Delete(_databasePath);
+        }
+
         private async Task PostRecordsOnTwoDaysAsync()
         {
-            await PostAsync(new { ServerTime = "2026-12-02T09:00:00", AreaCount = 1 });
             await PostAsync(new { ServerTime = "2026-12-01T23:00:00", AreaCount = 3 });
+            await PostAsync(new { ServerTime = "2026-12-02T09:00:00", AreaCount = 1 });
             await PostAsync(new { ServerTime = "2026-12-01T08:00:00", AreaCount = 2 });
         }
 

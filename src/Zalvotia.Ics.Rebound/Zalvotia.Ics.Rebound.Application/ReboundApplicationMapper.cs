@@ -4,7 +4,7 @@ using Zalvotia.Ics.Rebound.Records.Dtos;
 
 namespace Zalvotia.Ics.Rebound
 {
-    [Mapper(RequiredMappingStrategy = RequiredMappingStrategy.None)]
+    [Mapper(RequiredMappingStrategy = RequiredMappingStrategy.None, UseDeepCloning = true)]
     public partial class ReboundApplicationMapper
     {
         public partial TDestination Map<TDestination>(object source);

@@ -13,7 +13,7 @@ namespace Zalvotia.Ics.Rebound
         : IReadOnlyAppService<TEntityDto, Guid, PagedAndSortedResultRequestDto>
         where TEntity : class
     {
-        protected static readonly ReboundApplicationMapper ObjectMapper = new ReboundApplicationMapper();
+        protected static readonly ReboundApplicationMapper ObjectMapper = new();
 
         protected DbContext DbContext { get; } = dbContext;
 

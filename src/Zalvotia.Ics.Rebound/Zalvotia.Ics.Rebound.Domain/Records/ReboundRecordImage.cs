@@ -1,17 +1,8 @@
-using System;
+using Zalvotia.Ics.Rebound.Records.Dtos;
 
 namespace Zalvotia.Ics.Rebound.Records
 {
-    public class ReboundRecordImage
+    public class ReboundRecordImage : ReboundRecordImageDto
     {
-        public Guid Id { get; set; }
-
-        public Guid RecordId { get; set; }
-
-        public DateTime ServerTime { get; set; }
-
-        public int Index { get; set; }
-
-        public string Url { get; set; }
     }
 }
