@@ -32,13 +32,14 @@ namespace Zalvotia.Ics.Rebound.Tests
         }
 
         [Fact]
-        public async Task Lists_Records_Newest_First_Or_Sorted_And_Paged()
+        public async Task Lists_Records_Newest_First_Or_Sorted_By_Their_Fields_And_Paged()
         {
             await PostRecordsOnTwoDaysAsync();
 
             Assert.Equal(new[] { 1, 3, 2 }, (await GetAsync<PagedResultDto<ReboundRecordDto>>("rebound-record")).Items.Select(record => record.AreaCount));
             var page = await GetAsync<PagedResultDto<ReboundRecordDto>>("rebound-record?SkipCount=1&MaxResultCount=1&Sorting=AreaCount desc");
             Assert.Equal("3 2", $"{page.TotalCount} {Assert.Single(page.Items).AreaCount}");
+            Assert.Equal(HttpStatusCode.BadRequest, (await CreateClient().GetAsync("/api/app/rebound-record?Sorting=Details")).StatusCode);
         }
 
         [Fact]

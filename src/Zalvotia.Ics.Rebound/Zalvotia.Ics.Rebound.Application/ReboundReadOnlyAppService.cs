@@ -25,11 +25,13 @@ namespace Zalvotia.Ics.Rebound
 
         public async Task<PagedResultDto<TEntityDto>> GetListAsync(PagedAndSortedResultRequestDto input)
         {
+            var sorting = string.IsNullOrWhiteSpace(input.Sorting) ? defaultSorting : input.Sorting;
+            Enumerable.Empty<TEntityDto>().AsQueryable().OrderBy(sorting);
             return new PagedResultDto<TEntityDto>
             {
                 TotalCount = await DbContext.Set<TEntity>().CountAsync(),
                 Items = await MapToListAsync(DbContext.Set<TEntity>()
-                    .OrderBy(string.IsNullOrWhiteSpace(input.Sorting) ? defaultSorting : input.Sorting)
+                    .OrderBy(sorting)
                     .Skip(input.SkipCount)
                     .Take(input.MaxResultCount))
             };

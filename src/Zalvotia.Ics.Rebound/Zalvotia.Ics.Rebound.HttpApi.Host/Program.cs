@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq.Dynamic.Core.Exceptions;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
@@ -28,6 +29,10 @@ app.Use(async (context, next) =>
     catch (KeyNotFoundException)
     {
         context.Response.StatusCode = 404;
+    }
+    catch (ParseException)
+    {
+        context.Response.StatusCode = 400;
     }
 });
 
